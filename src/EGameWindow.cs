@@ -1,0 +1,7 @@
+public enum EGameWindow
+{
+	wnd_help,
+	wnd_rate_us,
+	wnd_settings,
+	wnd_wheel_fortune
+}

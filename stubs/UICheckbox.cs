@@ -1,0 +1,5 @@
+// Stand-in for NGUI's checkbox.
+public class UICheckbox : UnityEngine.MonoBehaviour
+{
+	public bool startsChecked;
+}
