@@ -20,7 +20,7 @@ public class BuyButtonCommands : MonoBehaviour
 	{
 		if (gameObject.name.StartsWith("Button (buy)"))
 		{
-			string[] parts       = gameObject.name.Split('_');
+			string[] parts = gameObject.name.Split('_');
 			// The object name must read like "Button (buy)_X", which buys "pack_X". If the name
 			// has no underscore, parts[1] throws IndexOutOfRangeException.
 			OpenIABSlots.purchaseProduct("pack_" + parts[1]);
